@@ -1,7 +1,5 @@
 using System;
-using System.Drawing;
 using System.IO;
-using System.Linq;
 using AxSIGPLUSLib;
 using SIGPLUSLib;
 
@@ -23,10 +21,8 @@ namespace SignatureExample {
             control.ImageYSize = 150;
             control.ImagePenWidth = 2;
             control.EnableTabletCapture();
-            foreach (var stroke in args[0].Split(';')) {
-                pad.Stroke(stroke.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)
-                    .Select(xy => xy.Split(','))
-                    .Select(xy => new Point(int.Parse(xy[0]), int.Parse(xy[1]))).ToArray());
+            foreach (var stroke in SignaturePad.ParseStrokes(args[0])) {
+                pad.Stroke(stroke);
             }
             Console.WriteLine("strokes: {0}, points: {1}, pen down: {2}, pen up: {3}",
                 control.GetNumberOfStrokes(), control.NumberOfTabletPoints(), penDowns, penUps);

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace SIGPLUSLib {
     public class SignaturePad : _DSigPlus {
-        private readonly List<List<Point>> strokes = new List<List<Point>>();
+        private readonly List<Point[]> strokes = new List<Point[]>();
         
         private readonly List<_DSigPlusEvents> sinks = new List<_DSigPlusEvents>();
         
@@ -53,7 +53,7 @@ namespace SIGPLUSLib {
             if ((TabletState != 1)) {
                 return;
             }
-            strokes.Add(points.ToList());
+            strokes.Add(points);
             foreach (var sink in sinks) {
                 sink.PenDown();
                 foreach (var point in points) {
@@ -143,20 +143,27 @@ namespace SIGPLUSLib {
                 if (string.IsNullOrEmpty(value)) {
                     return;
                 }
-                foreach (var stroke in value.Split(';')) {
-                    strokes.Add(stroke.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)
-                        .Select(p => p.Split(','))
-                        .Select(xy => new Point(int.Parse(xy[0]), int.Parse(xy[1]))).ToList());
-                }
+                strokes.AddRange(ParseStrokes(value));
             }
+        }
+        
+        /// <summary>
+        /// The strokes that SigString text holds.
+        /// </summary>
+        public static Point[][] ParseStrokes(string sigString) {
+            return sigString.Split(';')
+                .Select(stroke => stroke.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)
+                    .Select(p => p.Split(','))
+                    .Select(xy => new Point(int.Parse(xy[0]), int.Parse(xy[1]))).ToArray())
+                .ToArray();
         }
         
         public void EnableTabletCapture() { TabletState = 1; }
         public void DisableTabletCapture() { TabletState = 0; }
         
-        public short NumberOfTabletPoints() { return (short)strokes.Sum(stroke => stroke.Count); }
+        public short NumberOfTabletPoints() { return (short)strokes.Sum(stroke => stroke.Length); }
         public short GetNumberOfStrokes() { return (short)strokes.Count; }
-        public short GetNumPointsForStroke(short strokeNumber) { return (short)strokes[strokeNumber].Count; }
+        public short GetNumPointsForStroke(short strokeNumber) { return (short)strokes[strokeNumber].Length; }
         public short GetPointXValue(short strokeIdx, short pointIdx) { return (short)strokes[strokeIdx][pointIdx].X; }
         public short GetPointYValue(short strokeIdx, short pointIdx) { return (short)strokes[strokeIdx][pointIdx].Y; }
         public void ClearTablet() { strokes.Clear(); }
@@ -218,8 +225,8 @@ namespace SIGPLUSLib {
             using (var pen = new Pen(Color.Black, ImagePenWidth)) {
                 graphics.Clear(Color.White);
                 foreach (var stroke in strokes) {
-                    if ((stroke.Count > 1)) {
-                        graphics.DrawLines(pen, stroke.ToArray());
+                    if ((stroke.Length > 1)) {
+                        graphics.DrawLines(pen, stroke);
                     }
                 }
             }
