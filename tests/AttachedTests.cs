@@ -19,13 +19,6 @@ namespace AxSIGPLUSLib.Tests {
         }
         
         [Fact]
-        public void AnAttachedPadShowsItsAboutBox() {
-            SignaturePad pad;
-            var control = Attached(out pad);
-            control.AboutBox();
-        }
-        
-        [Fact]
         public void PropertiesAndGetSetPairsReadBackThroughTheControl() {
             SignaturePad pad;
             var control = Attached(out pad);

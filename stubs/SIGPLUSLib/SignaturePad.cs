@@ -155,6 +155,7 @@ namespace SIGPLUSLib {
                 .Select(stroke => stroke.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)
                     .Select(p => p.Split(','))
                     .Select(xy => new Point(int.Parse(xy[0]), int.Parse(xy[1]))).ToArray())
+                .Where(stroke => stroke.Length > 0)
                 .ToArray();
         }
         
