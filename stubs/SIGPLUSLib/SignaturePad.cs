@@ -140,10 +140,9 @@ namespace SIGPLUSLib {
             }
             set {
                 strokes.Clear();
-                if (string.IsNullOrEmpty(value)) {
-                    return;
+                if ((value != null)) {
+                    strokes.AddRange(ParseStrokes(value));
                 }
-                strokes.AddRange(ParseStrokes(value));
             }
         }
         
