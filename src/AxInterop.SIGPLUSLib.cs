@@ -2068,29 +2068,32 @@ namespace AxSIGPLUSLib {
         /// whatever thread the COM event arrives on.
         /// </summary>
         internal void RaiseOnPenPoint(object sender, System.EventArgs e) {
-            // The handler field is read twice without a lock, so a handler removed from another
-            // thread between the check and the call can still run once, or the field can be null
-            // at the call.
-            if ((penPointHandler != null)) {
-                penPointHandler(sender, e);
+            // The handler field is read once, into a local, so a handler removed from another
+            // thread meanwhile can still run once, but the call never finds the field null.
+            EventHandler handler = penPointHandler;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         internal void RaiseOnClicked(object sender, System.EventArgs e) {
-            if ((clickedHandler != null)) {
-                clickedHandler(sender, e);
+            EventHandler handler = clickedHandler;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         internal void RaiseOnPenUp(object sender, System.EventArgs e) {
-            if ((penUpHandler != null)) {
-                penUpHandler(sender, e);
+            EventHandler handler = penUpHandler;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         internal void RaiseOnPenDown(object sender, System.EventArgs e) {
-            if ((penDownHandler != null)) {
-                penDownHandler(sender, e);
+            EventHandler handler = penDownHandler;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
@@ -2099,8 +2102,9 @@ namespace AxSIGPLUSLib {
         /// handler is attached.
         /// </summary>
         internal void RaiseOnTabletTimerEvent(object sender, System.EventArgs e) {
-            if ((tabletTimerEventHandler != null)) {
-                tabletTimerEventHandler(sender, e);
+            EventHandler handler = tabletTimerEventHandler;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
     }

@@ -64,6 +64,8 @@ namespace AxSIGPLUSLib.Tests {
             Assert.True(control.ExportSigFile(file));
             var viaFile = Attached(out third);
             Assert.True(viaFile.ImportSigFile(file));
+            File.WriteAllText(file, "not a signature");
+            Assert.False(viaFile.ImportSigFile(file));
             File.Delete(file);
             
             Assert.Equal("10,10 20,15 30,10;15,30 25,30", viaString.SigString);

@@ -132,17 +132,17 @@ namespace SIGPLUSLib {
         public uint ForeColor { get; set; }
         
         /// <summary>
-        /// The strokes as text: "x,y" points split by spaces, strokes by ';'. An empty string clears them.
+        /// The strokes as text: "x,y" points split by spaces, strokes by ';'. An empty string clears them; text that
+        /// does not parse throws and leaves them as they were.
         /// </summary>
         public string SigString {
             get {
                 return string.Join(";", strokes.Select(stroke => string.Join(" ", stroke.Select(p => p.X + "," + p.Y))));
             }
             set {
+                var parsed = ParseStrokes(value ?? string.Empty);
                 strokes.Clear();
-                if ((value != null)) {
-                    strokes.AddRange(ParseStrokes(value));
-                }
+                strokes.AddRange(parsed);
             }
         }
         
