@@ -2069,7 +2069,7 @@ namespace AxSIGPLUSLib {
         /// </summary>
         internal void RaiseOnPenPoint(object sender, System.EventArgs e) {
             // The handler field is read once, into a local, so a handler removed from another
-            // thread meanwhile can still run once, but the call never finds the field null.
+            // thread meanwhile can still run once, but the call is never made on null.
             EventHandler handler = penPointHandler;
             if ((handler != null)) {
                 handler(sender, e);
