@@ -16,30 +16,25 @@ namespace AxSIGPLUSLib
 		}
 		public virtual void PenPoint()
 		{
-			System.EventArgs eventArgs = new System.EventArgs();
             // Sender is parent, not this multicaster, so handlers see the form control as the
             // source.
-            parent.RaiseOnPenPoint(parent, eventArgs);
+            parent.RaiseOnPenPoint(parent, new System.EventArgs());
 		}
 		public virtual void Clicked()
 		{
-			System.EventArgs eventArgs = new System.EventArgs();
-            parent.RaiseOnClicked(parent, eventArgs);
+            parent.RaiseOnClicked(parent, new System.EventArgs());
 		}
 		public virtual void PenUp()
 		{
-			System.EventArgs eventArgs = new System.EventArgs();
-            parent.RaiseOnPenUp(parent, eventArgs);
+            parent.RaiseOnPenUp(parent, new System.EventArgs());
 		}
 		public virtual void PenDown()
 		{
-			System.EventArgs eventArgs = new System.EventArgs();
-            parent.RaiseOnPenDown(parent, eventArgs);
+            parent.RaiseOnPenDown(parent, new System.EventArgs());
 		}
         public virtual void TabletTimerEvent()
         {
-            System.EventArgs eventArgs = new System.EventArgs();
-            parent.RaiseOnTabletTimerEvent(parent, eventArgs);
+            parent.RaiseOnTabletTimerEvent(parent, new System.EventArgs());
         }
     }
 }
